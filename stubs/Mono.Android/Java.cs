@@ -180,6 +180,22 @@ namespace Java.Lang
 		}
 	}
 
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string? message) : base (message)
+		{
+		}
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string? message) : base (message)
+		{
+		}
+	}
+
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public class Error : Throwable
 	{
