@@ -196,6 +196,14 @@ namespace Java.Lang
 		}
 	}
 
+	[Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+	public class SecurityException : RuntimeException
+	{
+		public SecurityException (string? message) : base (message)
+		{
+		}
+	}
+
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public class Error : Throwable
 	{
@@ -224,6 +232,25 @@ namespace Java.Lang
 	public class NoSuchFieldError : Error
 	{
 		public NoSuchFieldError (string? message) : base (message)
+		{
+		}
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
+	public class IOException : Java.Lang.Exception
+	{
+		public IOException (string? message) : base (message)
+		{
+		}
+	}
+
+	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
+	public class FileNotFoundException : IOException
+	{
+		public FileNotFoundException (string? message) : base (message)
 		{
 		}
 	}
