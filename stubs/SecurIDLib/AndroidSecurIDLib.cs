@@ -11,6 +11,7 @@ using System.Security.Cryptography;
 using System.Text;
 using Android.Content;
 using Android.Runtime;
+using com.rsa.ctkip.android.client;
 using com.rsa.securidlib.models;
 using Java.Lang;
 using Java.Util;
@@ -76,9 +77,25 @@ namespace com.rsa.securidlib.android
 
 		public bool isValidCtfFormat (string? ctf) => Ctf.IsValid (ctf);
 
-		public string importTokenFromCtf (string? ctf, byte[]? password)
+		public string importTokenFromCtf (string? ctf, byte[]? password) => Import (Ctf.Decode (ctf, password));
+
+		public bool isValidCtkipFormat (string? url) =>
+			Uri.TryCreate (url, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https");
+
+		/// <summary>Provisions a token from the CT-KIP server with the activation code; the flag turns on
+		/// the client's log of the exchange.</summary>
+		public string importTokenFromCtkip (string url, string activationCode, bool infoLog)
 		{
-			var token = new TokenMetadata (Ctf.Decode (ctf, password), getDeviceId ());
+			var client = new CTKIPAndroidSoapClient ();
+			client.setInfoLogLevel (infoLog);
+			client.startNewTokenRequest (url, activationCode, getDeviceId ());
+			return Import (Ctf.FromProvisioning (client.getTokenID (), client.getOtpLength (), client.getOtpMode (),
+				client.getKeyExpiryDate (), client.getConfigData (), client.getTokenKey ()));
+		}
+
+		string Import (Ctf ctf)
+		{
+			var token = new TokenMetadata (ctf, getDeviceId ());
 			lock (store) {
 				store.tokens.RemoveAll (t => t.getSerialNumber () == token.getSerialNumber ());
 				store.tokens.Add (token);

@@ -21,6 +21,24 @@ namespace com.rsa.securidlib
 			return body + Check (body, password);
 		}
 
+		/// <summary>How a CT-KIP provisioning answer gives the token's settings.</summary>
+		public string OtpMode => $"time:{Interval}";
+		public string KeyExpiryDate => Expiry.ToString ("yyyy-MM-dd", CultureInfo.InvariantCulture);
+		public string ConfigData => $"pin={(Pin ? 1 : 0)};signing={(Signing ? 1 : 0)}";
+
+		/// <summary>The token that a CT-KIP provisioning answer describes; its key is the seed's digits.</summary>
+		public static Ctf FromProvisioning (string? serial, int length, string? otpMode, string? keyExpiryDate, string? configData, byte[]? key)
+		{
+			var config = (configData ?? "").Split (';');
+			if (otpMode?.StartsWith ("time:") != true || !int.TryParse (otpMode.AsSpan (5), out var interval)
+				|| !DateOnly.TryParseExact (keyExpiryDate, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var expiry))
+				throw new Java.Lang.IllegalArgumentException ("not a provisioned token");
+			var ctf = new Ctf (serial ?? "", length, interval, expiry, config.Contains ("pin=1"), config.Contains ("signing=1"),
+				Encoding.ASCII.GetString (key ?? Array.Empty<byte> ()));
+			// Its CTF form checks every field.
+			return Decode (ctf.Encode (null), null);
+		}
+
 		/// <summary>Whether the string has the form of a CTF, whatever its password.</summary>
 		public static bool IsValid (string? ctf) => Fields (ctf) != null;
 
