@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
@@ -272,6 +273,8 @@ namespace Java.Util
 		}
 
 		public string? GetProperty (string key) => values.TryGetValue (key, out var value) ? value : null;
+
+		public ICollection<string> StringPropertyNames () => values.Keys.ToArray ();
 	}
 
 	[Register ("java/util/Enumeration", DoNotGenerateAcw = true)]

@@ -187,7 +187,7 @@ namespace Android.Runtime
 		static string Signature (Type t) =>
 			t == typeof (void) ? "V" : t == typeof (bool) ? "Z" : t == typeof (byte) ? "B" : t == typeof (char) ? "C"
 			: t == typeof (short) ? "S" : t == typeof (int) ? "I" : t == typeof (long) ? "J" : t == typeof (float) ? "F"
-			: t == typeof (double) ? "D" : t == typeof (string) ? "Ljava/lang/String;"
+			: t == typeof (double) ? "D" : t == typeof (string) ? "Ljava/lang/String;" : t == typeof (object) ? "Ljava/lang/Object;"
 			: t.IsArray ? "[" + Signature (t.GetElementType ()!) : "L" + JavaName (t) + ";";
 
 		static string Signature (MethodBase m) =>
