@@ -30,7 +30,7 @@ namespace Android.Content.Res
 		/// <summary>A blank placeholder Drawable for an id that a loaded Resource.Drawable designer class
 		/// declares (the project ships no images).</summary>
 		public Drawable GetDrawable (int id) =>
-			AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (Types)
+			AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (Types).OfType<Type> ()
 				.Any (t => t.Name == "Drawable" && t.DeclaringType?.Name == "Resource" && t.GetFields (BindingFlags.Public | BindingFlags.Static)
 					.Any (f => f.FieldType == typeof (int) && (int) f.GetValue (null)! == id))
 			? new Drawable () : throw new NotFoundException ($"Resource ID #0x{id:x}");
