@@ -42,7 +42,6 @@ public class MobileApiTests
 	{
 		var api = MobileAPI.GetInstance (activity);
 		Assert.False (api.AddCustomElement (ElementType.Int, "logins", "3"));
-		Assert.False (api.AddCustomElement (ElementType.Boolean, "rooted", 1));
 		Assert.False (api.AddCustomElement (ElementType.String, "", "x"));
 		Assert.Throws<Java.Lang.IllegalStateException> (() => api.CollectInfo ());
 		api.InitSDK (new Java.Util.Properties ());

@@ -31,7 +31,9 @@ public class SlidingMenuTests
 		Assert.Equal (0x7f030001, menu.Menu.Id);
 		Assert.Same (secondary, menu.SecondaryMenu);
 		menu.SetContent (0x7f030002);
+		menu.SetSecondaryMenu (0x7f030003);
 		Assert.Equal (0x7f030002, menu.Content.Id);
+		Assert.Equal (0x7f030003, menu.SecondaryMenu.Id);
 	}
 
 	[Fact]

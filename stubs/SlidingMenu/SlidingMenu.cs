@@ -14,6 +14,7 @@ using Java.Lang;
 
 namespace com.pribevo.slidingmenu.lib
 {
+	// A subclass of a host class names its own Java class; else it would be taken for a RelativeLayout.
 	[Register ("com/pribevo/slidingmenu/lib/SlidingMenu")]
 	public class SlidingMenu : RelativeLayout
 	{
