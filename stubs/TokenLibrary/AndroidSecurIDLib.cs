@@ -56,7 +56,7 @@ namespace com.rsa.securidlib.android
 			Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (Environment.MachineName))).Substring (0, 16);
 
 		public string getLibraryInfo () =>
-			"SecurID token library stand-in " + typeof (AndroidSecurIDLib).Assembly.GetName ().Version;
+			"token library stand-in " + typeof (AndroidSecurIDLib).Assembly.GetName ().Version;
 
 		public void updatePasswordKey (string? oldKey, string? newKey) => updatePasswordKey (Bytes (oldKey), Bytes (newKey));
 
