@@ -45,7 +45,7 @@ public class TokenTests
 		Assert.Equal (ctf.Substring (0, 12), lib.ImportTokenFromCtf (ctf, Password));
 
 		var data = Ctf ();
-		Assert.Equal (data.Substring (0, 12), lib.ImportTokenFromData (Encoding.ASCII.GetBytes (data), Password));
+		Assert.Equal (data.Substring (0, 12), lib.ImportTokenFromData (Encoding.ASCII.GetBytes (data + "\n"), Password));
 		var file = Path.GetTempFileName ();
 		try {
 			var fromFile = Ctf ();
@@ -163,6 +163,7 @@ public class TokenTests
 		Assert.Equal ("ACME", fields ["payee"]);
 		Assert.Equal (lib.GenerateSignature (signer, null!, Bytes ("amount=10\npayee=ACME\n")).ToString (),
 			lib.GenerateSignatureForTdp (tdp, null!).ToString ());
+		Assert.Equal ("20", lib.GetDataFromTdp (Bytes ($"TDP\nserial={signer}\namount=10\namount=20\n")) ["amount"]);
 		Assert.Throws<Java.Lang.IllegalArgumentException> (() => lib.GetDataFromTdp (Bytes ("amount=10")));
 
 		while (lib.GetTokenSignatureCount (signer) < lib.GetTokenMaxTxCount (signer))
@@ -186,6 +187,7 @@ public class TokenTests
 		Assert.Single (Tokens (new AndroidSecurIDLib (activity)));
 
 		AndroidSecurIDLib.Reset (activity);
+		Assert.Empty (Tokens (lib));
 		Assert.Empty (Tokens (new AndroidSecurIDLib (activity, "fourth")));
 	}
 }

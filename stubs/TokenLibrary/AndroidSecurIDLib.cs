@@ -50,7 +50,15 @@ namespace com.rsa.securidlib.android
 			}
 		}
 
-		public static void reset (Context context) => stores.Remove (context);
+		/// <summary>Drops the context's tokens and password key, for every instance made on it.</summary>
+		public static void reset (Context context)
+		{
+			if (stores.TryGetValue (context, out var store))
+				lock (store) {
+					store.keyHash = null;
+					store.tokens.Clear ();
+				}
+		}
 
 		public string getDeviceId () =>
 			Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (Environment.MachineName))).Substring (0, 16);
@@ -103,7 +111,7 @@ namespace com.rsa.securidlib.android
 			return token.getSerialNumber ();
 		}
 
-		public string importTokenFromData (byte[] data, byte[]? password) => importTokenFromCtf (Encoding.ASCII.GetString (data), password);
+		public string importTokenFromData (byte[] data, byte[]? password) => importTokenFromCtf (Encoding.ASCII.GetString (data).Trim (), password);
 
 		public string importTokenFromFile (string path, byte[]? password) =>
 			File.Exists (path) ? importTokenFromCtf (File.ReadAllText (path).Trim (), password) : throw new Java.IO.FileNotFoundException (path);
@@ -150,7 +158,7 @@ namespace com.rsa.securidlib.android
 		{
 			var map = new JavaDictionary ();
 			foreach (var (name, value) in Tdp (tdp).Fields)
-				map.Add (name, value);
+				map [name] = value;
 			return map;
 		}
 
