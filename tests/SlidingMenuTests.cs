@@ -48,7 +48,7 @@ public class SlidingMenuTests
 
 		menu.ShowSecondaryMenu ();
 		Assert.False (menu.IsSecondaryMenuShowing);
-		menu.Mode = 2;
+		menu.Mode = JavaSlidingMenu.LEFT_RIGHT;
 		menu.ShowSecondaryMenu (true);
 		Assert.True (menu.IsSecondaryMenuShowing);
 		Assert.True (menu.IsMenuShowing);
@@ -61,7 +61,7 @@ public class SlidingMenuTests
 		Assert.True (menu.IsMenuShowing);
 
 		Assert.Throws<Java.Lang.IllegalStateException> (() => menu.Mode = 3);
-		Assert.Equal (2, menu.Mode);
+		Assert.Equal (JavaSlidingMenu.LEFT_RIGHT, menu.Mode);
 	}
 
 	[Fact]
@@ -70,15 +70,15 @@ public class SlidingMenuTests
 		var content = new View (activity);
 		activity.SetContentView (content);
 		var menu = new SlidingMenu (activity);
-		menu.AttachToActivity (activity, 1, true);
+		menu.AttachToActivity (activity, JavaSlidingMenu.SLIDING_CONTENT, true);
 
 		Assert.Same (content, menu.Content);
 		Assert.Same (JavaSide (menu), activity.ContentView);
-		Assert.Equal (1, JavaSide (menu).slideStyle);
-		Assert.Throws<Java.Lang.IllegalStateException> (() => menu.AttachToActivity (activity, 0));
+		Assert.Equal (JavaSlidingMenu.SLIDING_CONTENT, JavaSide (menu).slideStyle);
+		Assert.Throws<Java.Lang.IllegalStateException> (() => menu.AttachToActivity (activity, JavaSlidingMenu.SLIDING_WINDOW));
 
-		var other = new SlidingMenu (new Activity (), 0);
-		Assert.Equal (0, JavaSide (other).slideStyle);
+		var other = new SlidingMenu (new Activity (), JavaSlidingMenu.SLIDING_WINDOW);
+		Assert.Equal (JavaSlidingMenu.SLIDING_WINDOW, JavaSide (other).slideStyle);
 		Assert.Throws<Java.Lang.IllegalArgumentException> (() => new SlidingMenu (activity).AttachToActivity (activity, 2));
 	}
 
@@ -186,11 +186,11 @@ public class SlidingMenuTests
 		Assert.IsType<JavaSlidingMenu> (JavaSide (menu));
 		var view = new View (activity);
 		menu.Menu = view;
-		menu.Mode = 1;
+		menu.Mode = JavaSlidingMenu.RIGHT;
 		menu.BehindScrollScale = 0.5f;
 		menu.ShowMenu ();
 		Assert.Same (view, menu.Menu);
-		Assert.Equal (1, menu.Mode);
+		Assert.Equal (JavaSlidingMenu.RIGHT, menu.Mode);
 		Assert.Equal (0.5f, menu.BehindScrollScale);
 		Assert.True (menu.IsMenuShowing);
 	}

@@ -7,6 +7,7 @@ using Android.Runtime;
 using Com.Rsa.Securidlib.Android;
 using Com.Rsa.Securidlib.Models;
 using Xunit;
+using TokenMetadata = com.rsa.securidlib.models.TokenMetadata;
 
 namespace Tests;
 
@@ -87,12 +88,12 @@ public class TokenTests
 		var expiration = new DateTimeOffset (NextYear.ToDateTime (TimeOnly.MinValue), TimeSpan.Zero).ToUnixTimeMilliseconds ();
 		Assert.Equal (serial, t.SerialNumber);
 		Assert.Null (t.Nickname);
-		Assert.Equal ((6, 60, 1, 1, 1), (t.Length, t.Interval, t.Algorithm, t.Mode, t.Type));
-		Assert.Equal ((0, 0), (tokens [1].Mode, tokens [1].Type));
+		Assert.Equal ((6, 60, TokenMetadata.TIME_BASED_HMAC_SHA1, TokenMetadata.MODE_PIN, TokenMetadata.TYPE_SIGNING), (t.Length, t.Interval, t.Algorithm, t.Mode, t.Type));
+		Assert.Equal ((TokenMetadata.MODE_PLAIN, TokenMetadata.TYPE_OTP), (tokens [1].Mode, tokens [1].Type));
 		Assert.InRange (t.BirthDate, before, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
 		Assert.Equal (expiration, t.ExpirationDate);
 		Assert.Equal (lib.DeviceId, t.DeviceBindingData);
-		Assert.Equal ((0, 10, 0L), (t.TxCount, t.MaxTxCount, t.LastTxTime));
+		Assert.Equal ((0, TokenMetadata.MAX_TX_COUNT, 0L), (t.TxCount, t.MaxTxCount, t.LastTxTime));
 		Assert.Equal (0, tokens [1].MaxTxCount);
 		Assert.True (t.IsTokenAlive (before + 1000));
 		Assert.False (t.IsTokenAlive (before - 1000));
