@@ -20,7 +20,7 @@ public class SlidingMenuTests
 	[Fact]
 	public void ViewsAreSetByViewAndByLayoutId ()
 	{
-		var menu = new SlidingMenu (activity, (Android.Util.IAttributeSet) null!);
+		var menu = new SlidingMenu (activity, null!);
 		var content = new View (activity);
 		menu.Content = content;
 		menu.SetMenu (0x7f030001);
